@@ -135,6 +135,16 @@ namespace Dorvevia.TD.Client.ALPLoader.QC11
         [global::System.Runtime.InteropServices.DispId(2)]
         void DestroyActivationContext();
     }
+    /// <summary>
+    /// Coclass interface: it takes the IID of IDeploymentHelper, and CoClass lets
+    /// "new DeploymentHelper()" create DeploymentHelperClass.
+    /// </summary>
+    [global::System.Runtime.InteropServices.Guid("7745C9F0-E2E8-43EF-8652-796E76B4CC70")]
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::Dorvevia.TD.Client.ALPLoader.QC11.DeploymentHelperClass))]
+    public interface DeploymentHelper : global::Dorvevia.TD.Client.ALPLoader.QC11.IDeploymentHelper
+    {
+    }
     [global::System.Runtime.InteropServices.Guid("B0F98363-035F-450E-8C5B-A3A2A08DFB87")]
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

@@ -5,42 +5,6 @@ namespace Dorvevia.TD.Client.Ota.QC9
   using System.Runtime.InteropServices;
 
   /// <summary>
-  /// Execution modes of the OTA API.
-  /// </summary>
-  [TypeLibType(TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDual)]
-  [ComVisible(true)]
-  public enum TDAPI_EXECUTION_MODES
-  {
-    /// <summary>
-    /// Members take the implicit values 0, 1, 2 and 3 and are marshalled as plain integers.
-    /// Inserting or reordering a member shifts the value the COM server receives, so new members go
-    /// at the end or get explicit values.
-    /// </summary>
-    TDAPI_EXECUTION_MODE_NORMAL,
-    TDAPI_EXECUTION_MODE_TOLERANT,
-    TDAPI_EXECUTION_MODE_DEBUG,
-    TDAPI_EXECUTION_MODE_LOADTEST
-  }
-
-  /// <summary>
-  /// Modes for sending the basic authentication header on redirects.
-  /// </summary>
-  [TypeLibType(TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDual)]
-  [ComVisible(true)]
-  public enum TDAPI_BASIC_AUTH_HEADER_MODES
-  {
-    /// <summary>
-    /// Always sends basic authentication header when handling http(s) redirect.
-    /// </summary>
-    TDAPI_BASIC_AUTH_HEADER_REDIRECT_ALWAYS,
-
-    /// <summary>
-    /// Send basic authentication header only when the redirected url is on the same domain.
-    /// </summary>
-    TDAPI_BASIC_AUTH_HEADER_REDIRECT_SAME_DOMAIN
-  }
-
-  /// <summary>
   /// Dispatch-only interface: every call is bound at run time by the DispId on each member, not by
   /// position in this declaration. Members can be reordered here, but a DispId must never be
   /// changed or reused. The number is what the COM server uses to pick the method, so a wrong one
