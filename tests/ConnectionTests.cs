@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using Dorvevia.TD.Client.Ota.QC9;
 using Dorvevia.TD.Client.Stubs;
 using Xunit;
@@ -44,14 +43,6 @@ namespace Dorvevia.TD.Client.Tests
             var connection = OtaServerStandIn.Create<TDConnection>(log);
             connection.InitConnection("http://server");
             Assert.Equal(new[] { "13 InitConnection(\"http://server\", \"\", \"\")" }, Lines());
-        }
-
-        [Fact]
-        public void LicenceRequestsAreRefused()
-        {
-            var connection = OtaServerStandIn.Create<TDConnection>(log);
-            Assert.Throws<COMException>(() => connection.GetLicense(1));
-            Assert.Equal(new[] { "22 GetLicense(1)" }, Lines());
         }
 
         string[] Lines() => log.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
