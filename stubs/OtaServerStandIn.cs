@@ -25,8 +25,8 @@ namespace Dorvevia.TD.Client.Stubs
 
         protected override object Invoke(MethodInfo targetMethod, object[] args)
         {
-            var property = targetMethod.DeclaringType.GetProperties().FirstOrDefault(p => p.GetAccessors().Contains(targetMethod));
-            var dispId = targetMethod.GetCustomAttribute<DispIdAttribute>() ?? property?.GetCustomAttribute<DispIdAttribute>();
+            var dispId = targetMethod.GetCustomAttribute<DispIdAttribute>()
+                ?? targetMethod.DeclaringType.GetProperties().FirstOrDefault(p => p.GetAccessors().Contains(targetMethod))?.GetCustomAttribute<DispIdAttribute>();
             log.WriteLine($"{dispId?.Value.ToString() ?? "-"} {targetMethod.Name}({string.Join(", ", args.Select(Format))})");
             if (targetMethod.Name.Contains("License"))
                 throw new COMException($"{targetMethod.Name}: no licence is granted here.", unchecked((int)0x80070005));
