@@ -1,6 +1,7 @@
 // Stand-in for the OTA server's COM client, which runs only on Windows. It takes each call made
 // through a declared interface as IDispatch::Invoke would, by the member's DispId (its name where it
-// has none), writes one line a call and answers with default values. It refuses every licence request.
+// has none), writes one line a call and answers with default values, also in the out and ref
+// parameters of a value type that arrive null. It refuses every licence request.
 using System;
 using System.IO;
 using System.Linq;
@@ -30,9 +31,14 @@ namespace Dorvevia.TD.Client.Stubs
             log.WriteLine($"{dispId?.Value.ToString() ?? "-"} {targetMethod.Name}({string.Join(", ", args.Select(Format))})");
             if (targetMethod.Name.Contains("License"))
                 throw new COMException($"{targetMethod.Name}: no licence is granted here.", unchecked((int)0x80070005));
-            var type = targetMethod.ReturnType;
-            return type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
+            var parameters = targetMethod.GetParameters();
+            for (int i = 0; i < parameters.Length; i++)
+                if (parameters[i].ParameterType.IsByRef && args[i] == null)
+                    args[i] = Default(parameters[i].ParameterType.GetElementType());
+            return Default(targetMethod.ReturnType);
         }
+
+        static object Default(Type type) => type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
 
         static string Format(object arg) => arg switch
         {
