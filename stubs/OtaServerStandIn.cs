@@ -26,9 +26,7 @@ namespace Dorvevia.TD.Client.Stubs
 
         protected override object Invoke(MethodInfo targetMethod, object[] args)
         {
-            var dispId = targetMethod.GetCustomAttribute<DispIdAttribute>()
-                ?? targetMethod.DeclaringType.GetProperties().FirstOrDefault(p => p.GetAccessors().Contains(targetMethod))?.GetCustomAttribute<DispIdAttribute>();
-            log.WriteLine($"{dispId?.Value.ToString() ?? "-"} {targetMethod.Name}({string.Join(", ", args.Select(Format))})");
+            log.WriteLine($"{DispIdOf(targetMethod)?.ToString() ?? "-"} {targetMethod.Name}({string.Join(", ", args.Select(Format))})");
             if (targetMethod.Name.Contains("License"))
                 throw new COMException($"{targetMethod.Name}: no licence is granted here.", unchecked((int)0x80070005));
             var parameters = targetMethod.GetParameters();
@@ -36,6 +34,18 @@ namespace Dorvevia.TD.Client.Stubs
                 if (parameters[i].ParameterType.IsByRef && args[i] == null)
                     args[i] = Default(parameters[i].ParameterType.GetElementType());
             return Default(targetMethod.ReturnType);
+        }
+
+        /// <summary>
+        /// The DispId of a method, or of the property that an accessor belongs to.
+        /// </summary>
+        public static int? DispIdOf(MethodInfo method)
+        {
+            var attribute = method.GetCustomAttribute<DispIdAttribute>();
+            if (attribute == null && method.IsSpecialName)
+                attribute = method.DeclaringType.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                    .FirstOrDefault(p => p.GetAccessors(true).Contains(method))?.GetCustomAttribute<DispIdAttribute>();
+            return attribute?.Value;
         }
 
         static object Default(Type type) => type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
