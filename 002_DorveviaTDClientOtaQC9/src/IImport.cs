@@ -7,6 +7,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
     /// server's type library.
     /// </summary>
     [GuidAttribute("CC7DD0B6-7371-4231-99CB-E9E1CC65EA4D")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
     public interface IImport {
         
