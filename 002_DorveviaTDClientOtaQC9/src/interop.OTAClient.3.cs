@@ -97,7 +97,7 @@ namespace Dorvevia.TD.Client.Ota.QC9
 	/// This interface is dispatch-only and its members carry no DispId, so calls bind by member
 	/// name; renaming a member breaks the call.
 	/// </summary>
-	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("DC091A33-E1E8-4A17-8C55-529C09B0670B")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("DC091A33-E1E8-4A17-8C55-529C09B0670B")]
 	public interface IBaseParam : IBaseField
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
