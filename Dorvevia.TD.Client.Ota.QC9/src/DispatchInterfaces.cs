@@ -244,7 +244,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
     public interface ITDConnection_CreateMap {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object CreateBSTRMap();
     }
@@ -253,21 +253,21 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
     public interface ITDConnection_Internal {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GenericOneParamCall([In()] [MarshalAs(UnmanagedType.BStr)] string RequestName, [In()] [MarshalAs(UnmanagedType.BStr)] string Input);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GenericOneParamStreamDownloadCall([In()] [MarshalAs(UnmanagedType.BStr)] string RequestName, [In()] [MarshalAs(UnmanagedType.BStr)] string Input, [In()] [MarshalAs(UnmanagedType.BStr)] string FilePath);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool IsLocalPasswordChangable();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool IsSingleSignOutEnabled();
     }
     

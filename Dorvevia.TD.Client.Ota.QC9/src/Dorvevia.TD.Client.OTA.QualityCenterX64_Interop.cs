@@ -8,7 +8,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// The numeric values are what cross the COM boundary, so they must match the type library
         /// exactly; renumbering any member changes what the server receives.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         NO_PERMISSION = 0,
         /// <summary>
         /// The values rise with access, from none (0) through owner only (1) to full (2).
@@ -23,7 +23,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Negative value, so it cannot be mistaken for a real zero-based or positive position.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDPOSITION_LAST = -4,
     }
     /// <summary>
@@ -33,17 +33,17 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Zero is the default, so an unset value reads as REQ_TYPE_UNDEFINED.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQ_TYPE_UNDEFINED = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQ_TYPE_FOLDER = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQ_TYPE_GROUP = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQ_TYPE_FUNCTIONAL = 3,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQ_TYPE_BUSINESS = 4,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQ_TYPE_TESTING = 5,
     }
     /// <summary>
@@ -53,15 +53,15 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Numbering starts at 1, so a zero value matches no purge period.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDDAY_PURGE = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDWEEK_PURGE = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMONTH_PURGE = 3,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDYEAR_PURGE = 4,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDDATE_PURGE = 5,
     }
     /// <summary>
@@ -71,21 +71,21 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Zero is the default, so an unset value reads as the starter edition.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_QC_EDITION_STARTER = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_QC_EDITION_ENTERPRISE = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_QC_EDITION_PREMIER = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_QC_EDITION_PC_STANDALONE = 3,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_QC_EDITION_ALM_ESSENTIALS = 4,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_QC_EDITION_APM = 5,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_QC_EDITION_EXPRESS = 6,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_QC_EDITION_COMMUNITY = 7,
     }
     /// <summary>
@@ -95,11 +95,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Numbering starts at 1, so a zero value matches no level; A, B and C map to 1, 2 and 3.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_BI_LEVEL_A = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_BI_LEVEL_B = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_BI_LEVEL_C = 3,
     }
     /// <summary>
@@ -109,11 +109,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Numbering starts at 1, so a zero value matches no level.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_FC_LEVEL_1 = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_FC_LEVEL_2 = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_FC_LEVEL_3 = 3,
     }
     /// <summary>
@@ -123,11 +123,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Numbering starts at 1, so a zero value matches no level.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_FP_LEVEL_1 = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_FP_LEVEL_2 = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_FP_LEVEL_3 = 3,
     }
     /// <summary>
@@ -137,11 +137,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Zero means no risk analysis and is also the default for an unset value.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQUIREMENT_TYPE_RISK_ANALYSIS_TYPE_NONE = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQUIREMENT_TYPE_RISK_ANALYSIS_TYPE_ASSESS = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQUIREMENT_TYPE_RISK_ANALYSIS_TYPE_ANALYSIS = 2,
     }
     /// <summary>
@@ -152,11 +152,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// These numbers line up with the three level types: BI with RBT_BI_LEVELS, FP with
         /// RBT_FP_LEVELS, and FC with RBT_FC_LEVELS.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_RISK_KIND_BI = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_RISK_KIND_FP = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_RISK_KIND_FC = 3,
     }
     /// <summary>
@@ -166,11 +166,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// HIGH has the lowest number, so sorting by value puts the highest risk first.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_RISK_LEVEL_HIGH = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_RISK_LEVEL_MEDIUM = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_RISK_LEVEL_LOW = 3,
     }
     /// <summary>
@@ -180,13 +180,13 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// FULL has the lowest number and NONE the highest, so a larger value means less testing.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_TESTING_LEVEL_FULL = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_TESTING_LEVEL_PARTIAL = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_TESTING_LEVEL_SANITY = 3,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RBT_TESTING_LEVEL_NONE = 4,
     }
     /// <summary>
@@ -198,17 +198,17 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// TDREQMODE_SMART | TDREQMODE_FIND_EXACT = 2 + 16 = 18. The three FIND values are distinct
         /// bits, so nothing in this type stops more than one being set at once.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDREQMODE_REC = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDREQMODE_SMART = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDREQMODE_REM_REM_ALL = 4,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDREQMODE_FIND_START_WITH = 8,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDREQMODE_FIND_EXACT = 16,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDREQMODE_FIND_ANYWHERE = 32,
     }
     /// <summary>
@@ -218,7 +218,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Zero is the ID passed for the top of the requirement tree.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         REQ_ROOT_FOLDER_ID = 0,
     }
     /// <summary>
@@ -229,9 +229,9 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// Zero is the default for an uninitialised value, so an unset field reads as
         /// RESOURCE_TYPE_LOCAL.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RESOURCE_TYPE_LOCAL = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         RESOURCE_TYPE_REFERENCE = 1,
     }
     /// <summary>
@@ -241,11 +241,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Zero is the default, so an unset value selects TDOLE_ALL.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_ALL = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_SUBJECT = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_NOT_SUBJECT = 2,
     }
     /// <summary>
@@ -255,20 +255,20 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Numbering starts at 1, so a zero value matches no mode.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         PARAM_SOURCE_PRE_RUN = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         PARAM_SOURCE_STEPS = 2,
     }
     /// <summary>
     /// The TDAPI_SETTINGS enumerator defines settings values.
     /// </summary>
-    [TypeLibType((short)(TypeLibTypeFlags.FHidden))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public enum tagTDAPI_SETTINGS {
         /// <summary>
         /// Negative value, outside the range of ordinary non-negative settings.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_STARTVIRTUAL_VALUE = -10,
     }
     /// <summary>
@@ -278,13 +278,13 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Zero is the default, so an unset value means a skip in days.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_SKIP_DAYS = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_SKIP_WEEKS = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_SKIP_MONTHS = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_SKIP_YEARS = 3,
     }
     /// <summary>
@@ -294,9 +294,9 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// The values jump from 0 to 2; there is no member equal to 1.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_STEP_CREATE = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_STEP_UPDATE = 2,
     }
     /// <summary>
@@ -306,13 +306,13 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Numbering starts at 1, so a zero value matches no member.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         STEP_PARAM_PREDEF = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         STEP_PARAM_NULL = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         STEP_PARAM_VALUE = 3,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         STEP_PARAM_BASE = 4,
     }
     /// <summary>
@@ -323,19 +323,19 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// Zero is success and every non-zero value is a warning or a failure; values 2 to 6 are
         /// all failures.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_PROPAGATION_SUCCESS = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_PROPAGATION_WARNINGS = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_PROPAGATION_FAILURE = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_PROPAGATION_FAILURE_VERSION_MISMATCH = 3,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_PROPAGATION_FAILURE_ENCODING_MISMATCH = 4,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_PROPAGATION_FAILURE_EXTENSION_MISMATCH = 5,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDAPI_PROPAGATION_FAILURE_ON_ANALYSIS = 6,
     }
     /// <summary>
@@ -345,9 +345,9 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Zero is the default, so an unset direction reads as TDOLE_TRACED_FROM.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_TRACED_FROM = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_TRACED_TO = 1,
     }
     /// <summary>
@@ -357,11 +357,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// <summary>
         /// Zero is the default, so an unset node type reads as a leaf.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_LEAF_TYPE = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_LIST_TYPE = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDOLE_TREE_TYPE = 2,
     }
     /// <summary>
@@ -374,19 +374,19 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// gaps at 0x10, 0x40 through 0x400 are not defined here, so a new member should not reuse
         /// them without checking the server.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDLICENSE_BUG = 0x01,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDLICENSE_LAB = 0x02,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDLICENSE_REQ = 0x04,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDLICENSE_OTA_CLIENT = 0x08,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDLICENSE_COLLAB = 0x20,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDLICENSE_DASHBOARD = 0x800,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDLICENSE_COMPONENTS = 0x1000,
     }
     /// <summary>
@@ -399,37 +399,37 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// 32768, still fits in a signed 16-bit value only as a negative number, so the underlying
         /// int type must stay.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_ATTACHMENT = 1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_HISTORY = 2,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_TEXT = 4,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_DES_STEP = 8,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_COVER_TEST = 16,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_SINGLEMAIL = 32,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_COMMENT_AS_BODY = 64,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_TRACE_REQ = 128,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_SNAPSHOT = 256,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_ACTIVITIES = 512,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_PATHS = 1024,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_LINKAGE = 2048,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_RUN_STEP = 4096,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_RUNS = 8192,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_SEND_TO_OWNER_ON_ASYNC_FAIL = 16384,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         TDMAIL_ATTACHMENT_DES_STEP = 32768,
     }
     /// <summary>
@@ -440,25 +440,25 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// Only two values are defined, 0 and 32, so an unset value means the data case is not
         /// copied.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         COPY_PASTE_NO_DATA_CASE = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         COPY_PASTE_INCLUDE_DATA_CASE = 32,
     }
     /// <summary>
     /// The UNITTEST_OPTIONS enumerator defines test execution options.
     /// </summary>
-    [TypeLibType((short)(TypeLibTypeFlags.FHidden))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public enum tagUNITTEST_OPTIONS {
         /// <summary>
         /// Negative value sits below UNIT_TEST_EXECUTE; a check such as "value &gt;= 0" treats only
         /// execute and record as enabled.
         /// </summary>
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         UNIT_TEST_DISABLE = -1,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         UNIT_TEST_EXECUTE = 0,
-        [TypeLibVar((short)(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable))]
+        [TypeLibVar(TypeLibVarFlags.FDisplayBind | TypeLibVarFlags.FBindable)]
         UNIT_TEST_RECORD = 1,
     }
 }

@@ -119,7 +119,7 @@ namespace Dorvevia.TD.Client.Ota.QC9
         /// </param>
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Mail([In, MarshalAs(UnmanagedType.Struct)] object Items,[In, MarshalAs(UnmanagedType.BStr)] string SendTo,[In, MarshalAs(UnmanagedType.BStr)] string SendCc = (string)"",[In] int Option = (int)0,[In, MarshalAs(UnmanagedType.BStr)] string Subject = (string)"",[In, MarshalAs(UnmanagedType.BStr)] string Comment = (string)"");
+        void Mail([In, MarshalAs(UnmanagedType.Struct)] object Items,[In, MarshalAs(UnmanagedType.BStr)] string SendTo,[In, MarshalAs(UnmanagedType.BStr)] string SendCc = "",[In] int Option = 0,[In, MarshalAs(UnmanagedType.BStr)] string Subject = "",[In, MarshalAs(UnmanagedType.BStr)] string Comment = "");
         
         #endregion
 

@@ -13,7 +13,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
     [Guid("C5CBD7B2-490C-45F5-8C40-B8C3D108E6D7")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Dorvevia.TD.Client.Ota.QC9._DIOtaEvents\0Dorvevia.TD.Client.Ota.QC9._DIProgressEvents\0Dorvevia.TD.Client.Ota.QC9._DIRequestReporterEvents\0\0")]
-    [TypeLibType(((TypeLibTypeFlags)(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)))]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     [ComImport()]
     public class TDConnectionClass : ITDConnection15, TDConnection, _DIOtaEvents_Event, ITDProgressNotify, IUnitTestSupport, ISelfServicePasswordReset, IRequestReporter, _IPerformanceMonitorHelper, ITDConnection_CreateMap, _ISupportClearDataCache, ITDConnection_Internal, _IDateConverter2, ITDConnection_SendMailWithCCEx, _DIProgressEvents_Event, _DIRequestReporterEvents_Event
     {
@@ -24,7 +24,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(13)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void InitConnection([MarshalAs(UnmanagedType.BStr)] string ServerName, [MarshalAs(UnmanagedType.BStr), In()] string DomainName = "", [MarshalAs(UnmanagedType.BStr), In()] string DomainPswd = "");
         
         /// <summary>
@@ -51,7 +51,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(22)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void GetLicense(int LicenseType);
         
         /// <summary>
@@ -138,7 +138,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(56)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void ConnectToVCSAs([MarshalAs(UnmanagedType.BStr)] string UserName, [MarshalAs(UnmanagedType.BStr)] string Password, [MarshalAs(UnmanagedType.BStr)] string CopyDesStep);
         
         /// <summary>
@@ -151,7 +151,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         
         [DispId(65)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SynchronizeFollowUps([In(), MarshalAs(UnmanagedType.BStr)] string Password);
         
         /// <summary>
@@ -161,7 +161,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         [DispId(69)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void set_ClientType([In(), MarshalAs(UnmanagedType.BStr)] string newVal, [In(), MarshalAs(UnmanagedType.BStr), Optional(), DefaultParameterValue("")] string A_2);
         
         /// <summary>
@@ -203,18 +203,18 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(88)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetNonce([In()] int ClientType);
         
         [DispId(89)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Validate([In()] int ClientType, [In()] [MarshalAs(UnmanagedType.BStr)] string ValidationCode);
         
         [DispId(90)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern List GetExtensions([In()] int mode);
         
@@ -225,7 +225,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         [DispId(91)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object get_ExtensionFactory([In()] ref System.Guid lpclsid);
 
@@ -240,25 +240,25 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(107)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetFavoriteFolderFactory([In()] bool IsPublic, [In()] [MarshalAs(UnmanagedType.BStr)] string Module);
         
         [DispId(108)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetFavoriteFactory([In()] bool IsPublic, [In()] [MarshalAs(UnmanagedType.BStr)] string Module);
         
         [DispId(109)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetRootsFavoriteFolderFactory([In()] bool IsPublic, [In()] [MarshalAs(UnmanagedType.BStr)] string Module);
         
         [DispId(110)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetRootsFavoriteFactory([In()] bool IsPublic, [In()] [MarshalAs(UnmanagedType.BStr)] string Module);
         
@@ -284,7 +284,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         [DispId(142)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void set_ClientVersion([In(), MarshalAs(UnmanagedType.BStr)] string newVal, [In(), MarshalAs(UnmanagedType.BStr), Optional(), DefaultParameterValue("")] string A_2);
         
         /// <summary>
@@ -307,7 +307,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(176)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GenericOneParamCall([In()] [MarshalAs(UnmanagedType.BStr)] string RequestName, [In()] [MarshalAs(UnmanagedType.BStr)] string Input);
         
@@ -326,23 +326,23 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(181)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void LoginWithAuthenticationToken([In()] [MarshalAs(UnmanagedType.BStr)] string token);
         
         [DispId(185)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern List LoginEx([In()] [MarshalAs(UnmanagedType.BStr)] string UserName, [In()] [MarshalAs(UnmanagedType.BStr)] string Password);
         
         [DispId(195)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Reconnect([In()] [MarshalAs(UnmanagedType.BStr)] string Password);
         
         [DispId(196)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void DisconnectLocally();
         
         [DispId(198)]
@@ -359,11 +359,11 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(212)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void SendMailEx([MarshalAs(UnmanagedType.BStr), In] string SendTo, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string SendFrom, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Subject, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Message, [In, Optional, DefaultParameterValue((int)0)] int Option, [MarshalAs(UnmanagedType.Struct), In, Optional] object attachArray, [MarshalAs(UnmanagedType.BStr), In()] string bsFormat = "");
+        public virtual extern void SendMailEx([MarshalAs(UnmanagedType.BStr), In] string SendTo, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string SendFrom, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Subject, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Message, [In, Optional, DefaultParameterValue(0)] int Option, [MarshalAs(UnmanagedType.Struct), In, Optional] object attachArray, [MarshalAs(UnmanagedType.BStr), In()] string bsFormat = "");
 
         [DispId(213)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void SendFramedMailEx([MarshalAs(UnmanagedType.BStr), In] string SendTo, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string SendFrom, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Subject, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Message, [In, Optional, DefaultParameterValue((int)0)] int Option, [MarshalAs(UnmanagedType.Struct), In, Optional] object attachArray);
+        public virtual extern void SendFramedMailEx([MarshalAs(UnmanagedType.BStr), In] string SendTo, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string SendFrom, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Subject, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Message, [In, Optional, DefaultParameterValue(0)] int Option, [MarshalAs(UnmanagedType.Struct), In, Optional] object attachArray);
         
         [DispId(214)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -382,7 +382,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [DispId(217)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern List CreateSessionEx();
         
@@ -430,7 +430,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         
         [DispId(227)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetServerSetting([In()] [MarshalAs(UnmanagedType.BStr)] string SettingName);
         
@@ -453,7 +453,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         
         [DispId(231)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void ImportConnectionSettings2([In()] [MarshalAs(UnmanagedType.Interface)] IConnectionSettings2 connectionSettings2);
         
         /// <summary>
@@ -471,7 +471,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         
         [DispId(234)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SetConnectionSettingsLockKey([In()] [MarshalAs(UnmanagedType.BStr)] string connectionSettingsLockKey);
         
         [DispId(235)]
@@ -568,7 +568,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// Hidden method. The map comes back as IDispatch typed as object.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object CreateBSTRMap();
         
@@ -584,7 +584,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// reference. Class-typed calls bind to the public GenericOneParamCall at DispId 176.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string ITDConnection_Internal.GenericOneParamCall([In()] [MarshalAs(UnmanagedType.BStr)] string RequestName, [In()] [MarshalAs(UnmanagedType.BStr)] string Input);
         
@@ -592,16 +592,16 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// Takes a FilePath in addition to the request name and input.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GenericOneParamStreamDownloadCall([In()] [MarshalAs(UnmanagedType.BStr)] string RequestName, [In()] [MarshalAs(UnmanagedType.BStr)] string Input, [In()] [MarshalAs(UnmanagedType.BStr)] string FilePath);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool IsLocalPasswordChangable();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool IsSingleSignOutEnabled();
 
         /// <summary>

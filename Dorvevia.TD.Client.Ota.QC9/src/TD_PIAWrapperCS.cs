@@ -278,10 +278,10 @@ namespace Dorvevia.TD.Client.Ota.QC9
     /// must insert it or their attachment lands in the wrong slot.
     /// </summary>
     [DispId(212)]
-    void SendMailEx ([MarshalAs(UnmanagedType.BStr), In] string SendTo, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string SendFrom, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Subject, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Message, [In, Optional, DefaultParameterValue((int)0)] int Option, [MarshalAs(UnmanagedType.Struct), In, Optional] object attachArray, [MarshalAs(UnmanagedType.BStr), In] string bsFormat = "");
+    void SendMailEx ([MarshalAs(UnmanagedType.BStr), In] string SendTo, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string SendFrom, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Subject, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Message, [In, Optional, DefaultParameterValue(0)] int Option, [MarshalAs(UnmanagedType.Struct), In, Optional] object attachArray, [MarshalAs(UnmanagedType.BStr), In] string bsFormat = "");
 
     [DispId(213)]
-    void SendFramedMailEx([MarshalAs(UnmanagedType.BStr), In] string SendTo, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string SendFrom, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Subject, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Message, [In, Optional, DefaultParameterValue((int)0)] int Option, [MarshalAs(UnmanagedType.Struct), In, Optional] object attachArray);
+    void SendFramedMailEx([MarshalAs(UnmanagedType.BStr), In] string SendTo, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string SendFrom, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Subject, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Message, [In, Optional, DefaultParameterValue(0)] int Option, [MarshalAs(UnmanagedType.Struct), In, Optional] object attachArray);
 
     [DispId(214)]
     void GetTDVersionEx([MarshalAs(UnmanagedType.BStr)] out string pbsMajorVersion, [MarshalAs(UnmanagedType.BStr)] out string pbsMinorVersion, [MarshalAs(UnmanagedType.BStr)] out string pbsMinorMinorVersion, [MarshalAs(UnmanagedType.BStr)] out string pbsBuildNum);

@@ -130,7 +130,7 @@ namespace Dorvevia.TD.Client.Ota.QC9
         //     A comment inserted at the beginning of the E-Mail message.
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
-        void Mail([In()] [MarshalAs(UnmanagedType.Struct)] object Items, [In()] [MarshalAs(UnmanagedType.BStr)] string SendTo, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string SendCc, [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int Option, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Subject, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Comment);
+        void Mail([In()] [MarshalAs(UnmanagedType.Struct)] object Items, [In()] [MarshalAs(UnmanagedType.BStr)] string SendTo, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string SendCc, [In()] [Optional()] [DefaultParameterValue(0)] int Option, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Subject, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Comment);
         
         // Summary:
         //     Retrieves a List of Analysis Items included in the list of objects enlisted.
@@ -381,7 +381,7 @@ namespace Dorvevia.TD.Client.Ota.QC9
         //     A comment inserted at the beginning of the E-Mail message.
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
-        void Mail([In()] [MarshalAs(UnmanagedType.Struct)] object Items, [In()] [MarshalAs(UnmanagedType.BStr)] string SendTo, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string SendCc, [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int Option, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Subject, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Comment);
+        void Mail([In()] [MarshalAs(UnmanagedType.Struct)] object Items, [In()] [MarshalAs(UnmanagedType.BStr)] string SendTo, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string SendCc, [In()] [Optional()] [DefaultParameterValue(0)] int Option, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Subject, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Comment);
         
         // Summary:
         //     This method retrieves all the segments that correspond with the specified
@@ -655,13 +655,13 @@ namespace Dorvevia.TD.Client.Ota.QC9
         //     A comment inserted at the beginning of the E-Mail message.
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
-        void Mail([In()] [MarshalAs(UnmanagedType.Struct)] object Items, [In()] [MarshalAs(UnmanagedType.BStr)] string SendTo, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string SendCc, [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int Option, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Subject, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Comment);
+        void Mail([In()] [MarshalAs(UnmanagedType.Struct)] object Items, [In()] [MarshalAs(UnmanagedType.BStr)] string SendTo, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string SendCc, [In()] [Optional()] [DefaultParameterValue(0)] int Option, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Subject, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Comment);
         
         // Summary:
         //     Remove relations
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(9)]
-        void RemoveRelations([In()] [MarshalAs(UnmanagedType.VariantBool)] bool DeleteAll, [In()] [Optional()] [DefaultParameterValue(((int)(-1)))] int AssetID, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string AssetType);
+        void RemoveRelations([In()] [MarshalAs(UnmanagedType.VariantBool)] bool DeleteAll, [In()] [Optional()] [DefaultParameterValue(-1)] int AssetID, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string AssetType);
     }
     
     // Summary:
@@ -855,7 +855,7 @@ namespace Dorvevia.TD.Client.Ota.QC9
         //     A comment inserted at the beginning of the E-Mail message.
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
-        void Mail([In()] [MarshalAs(UnmanagedType.Struct)] object Items, [In()] [MarshalAs(UnmanagedType.BStr)] string SendTo, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string SendCc, [In()] [Optional()] [DefaultParameterValue(((int)(0)))] int Option, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Subject, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Comment);
+        void Mail([In()] [MarshalAs(UnmanagedType.Struct)] object Items, [In()] [MarshalAs(UnmanagedType.BStr)] string SendTo, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string SendCc, [In()] [Optional()] [DefaultParameterValue(0)] int Option, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Subject, [In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] [DefaultParameterValue("")] string Comment);
     }
     
     // Summary:

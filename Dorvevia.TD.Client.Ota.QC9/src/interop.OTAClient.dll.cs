@@ -7,7 +7,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4777BC00-DDBD-4DBD-ACE6-BEAE379E2051")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ITest : IBaseFieldExMail {
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
       /// </summary>
       [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.GuidAttribute("1D6FAE65-37C8-4535-A8ED-9B4489A6AFDB")]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
         public interface ITest2 : ITest {
             
             /// <summary>
@@ -183,7 +183,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.GuidAttribute("940B7155-A361-416F-B892-D58BCFC4E1C6")]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
         public interface ITest3 : ITest2 {
             
             /// <summary>
@@ -269,7 +269,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// fails.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
         [System.Runtime.InteropServices.GuidAttribute("A9AA9D16-EBD7-46EC-AB5D-38495232D7F6")]
         public interface ITestConfig : IBaseFieldExMail {
             
@@ -335,7 +335,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// send all six arguments across COM.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
         [System.Runtime.InteropServices.GuidAttribute("7F06ACC0-2635-43E3-A32E-04DFA52782FE")]
         public interface ITestConfigFactory : IBaseFactoryEx {
             
@@ -392,7 +392,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// Callers binding by DispId therefore see a uniform numbering across item types.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
         [System.Runtime.InteropServices.GuidAttribute("1EB54D60-8266-4FE4-8752-2F99BF34ED13")]
         public interface ITestCoverage : ICoverageEntity {
             
@@ -440,7 +440,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.GuidAttribute("10F44DFA-6966-4520-80A7-FDEBFB4A05B6")]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
         public interface ITestCriterion : IBaseField {
             
             /// <summary>
@@ -488,7 +488,7 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.GuidAttribute("2E849B64-29EB-45FC-890A-419B9F11CDF4")]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
         public interface ITestCriterionFactory : IBaseFactoryEx {
             
             ///<summary>
