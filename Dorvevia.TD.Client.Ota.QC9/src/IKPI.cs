@@ -8,7 +8,8 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
     /// </summary>
     [GuidAttribute("3E8AC13F-C0F1-11D1-B905-0800362AB693")]
     [TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
-    public interface IKPI {
+    [ComImportAttribute()]
+    public interface IKPI : IBaseField {
         
         /// <summary>
         /// The VARIANT_BOOL return maps -1 to true and 0 to false, and false means the lock was not

@@ -8,7 +8,8 @@ namespace Dorvevia.TD.Client.Ota.QC9 {
     /// </summary>
     [GuidAttribute("3ABE23AF-90D9-4CC3-AEA2-91A40090C432")]
     [TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
-    public interface IKPIDefinition {
+    [ComImportAttribute()]
+    public interface IKPIDefinition : IBaseFieldEx {
         
         /// <summary>
         /// This maps a VARIANT_BOOL return, and true means the lock was obtained.
